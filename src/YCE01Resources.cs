@@ -9,7 +9,7 @@ namespace YCE01
     {
         // Status bar hints
         public const string Status03 = "Select an item from the list.";
-        public const string Status05 = "Enter a tag name: A-Z, 0-9, space and - + / . ( ) & ' (15 characters at most).";
+        public const string Status05 = "Enter a tag name: A-Z, 0-9, space and a few symbols, 15 characters at most.";
         public const string Status06 = "Enter the frequency in MHz (108.000 to 136.975).";
         public const string Status07 = "Enter the latitude and select N or S.";
         public const string Status08 = "Enter the longitude and select E or W.";
@@ -18,7 +18,7 @@ namespace YCE01
         public const string Status15 = "Resets all data to the factory values.";
         public const string Status20 = "Enter the runway true course in degrees (0 to 359).";
         public const string Status21 = "Stores this memory book entry.";
-        public const string Status22 = "Resets the COMM & GPS settings to the factory values.";
+        public const string Status22 = "Resets the COMM and GPS settings to the factory values.";
         public const string Status23 = "Resets the group and weather channel names to the factory values.";
 
         // Dialogs
