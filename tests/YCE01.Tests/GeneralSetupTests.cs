@@ -46,6 +46,7 @@ namespace YCE01.Tests
                 Assert.NotSame(dataManager, reset);
                 Assert.Equal(3, (int)reset.GetData(DataManager.DataManagerID.Dimmer));
                 Assert.Equal((int)YCE01Utility.EnableBit833kHz.Enable, (int)reset.GetData(DataManager.DataManagerID.EnableBit833kHz));
+                Assert.Equal((int)YCE01Utility.LocationFormatType.DegMin, (int)reset.GetData(DataManager.DataManagerID.LocationFormat));
                 Assert.Equal("TOWER", reset.GetMemoryBookData(0).TagName);
                 Assert.True(reset.Edited);
                 Assert.Equal(YCE01Utility.DefaultDestination, reset.CurrentDestination);

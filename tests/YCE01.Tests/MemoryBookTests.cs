@@ -36,23 +36,28 @@ namespace YCE01.Tests
         public void CheckDataFailsOnUnsavedChangeAndBlankNewEntry()
         {
             DataManager dataManager = TestData.Template(550);
+            TestData.AddEntry(dataManager, "UNUSED");
             TestData.AddEntry(dataManager, "TOWER");
+            // Entry 0 is free again: the first sub node is entry 1.
+            dataManager.SetMemory(DataManager.AddressMemoryBook + DataManager.OffsetEnable, new byte[] { 0 });
             using (MainFrame mainFrame = TestData.Start(dataManager))
             {
                 TreeView tree = TestData.Find<TreeView>(mainFrame, "treeViewMainFrame");
                 tree.SelectedNode = tree.Nodes[MainFrame.MemoryBookID].Nodes[0];
-                Assert.Equal(0, mainFrame.SelectedSubID);
+                Assert.Equal(1, mainFrame.SelectedSubID);
+                TextBox tagName = TestData.Find<TextBox>(mainFrame, "textBoxMemoryBookEditTagName");
+                Assert.Equal("TOWER", tagName.Text);
                 IFormBase page = TestData.Find<FormMemoryBookEdit>(mainFrame, "FormMemoryBookEdit");
                 string errMessage;
                 Assert.True(page.CheckData(out errMessage));
 
-                TestData.Find<TextBox>(mainFrame, "textBoxMemoryBookEditTagName").Text = "GROUND";
+                tagName.Text = "GROUND";
                 Assert.False(page.CheckData(out errMessage));
                 Assert.Equal(YCE01Resources.Message00_01, errMessage);
-                Assert.Equal("TOWER", dataManager.GetMemoryBookData(0).TagName);
+                Assert.Equal("TOWER", dataManager.GetMemoryBookData(1).TagName);
 
+                // The stored entry is loaded again, so that leaving it asks nothing.
                 ((Form)page).Refresh();
-                mainFrame.MemoryBookNewNode = true;
                 tree.SelectedNode = tree.Nodes[MainFrame.MemoryBookID].Nodes["NodeMemoryBookNew"];
                 Assert.False(page.CheckData(out errMessage));
                 Assert.Equal(YCE01Resources.Message00_02, errMessage);
