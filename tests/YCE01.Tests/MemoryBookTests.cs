@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 
@@ -76,11 +77,11 @@ namespace YCE01.Tests
 
                 box.BandSelection = FrequencyTextBox.BandSelectionValue.CommNavi25;
                 Assert.Equal(new[] { "108.000", "136.975", null, null, null },
-                             Texts(box, "108.000", "136.975", "107.975", "137.000", "118.005"));
+                             Texts(t => box.Text = t, () => box.Text, "108.000", "136.975", "107.975", "137.000", "118.005"));
 
                 box.BandSelection = FrequencyTextBox.BandSelectionValue.CommNavi25and833;
                 Assert.Equal(new[] { "118.005", "136.990", "108.025", null, null, null },
-                             Texts(box, "118.005", "136.990", "108.025", "117.990", "118.020", "118.003"));
+                             Texts(t => box.Text = t, () => box.Text, "118.005", "136.990", "108.025", "117.990", "118.020", "118.003"));
             }
         }
 
@@ -92,34 +93,25 @@ namespace YCE01.Tests
                 box.Set(YCE01Utility.LocationFormatType.DegMin, true);
                 Assert.Equal("", box.Text);
                 Assert.Equal(new[] { "90°00.00'", null, null, null },
-                             Texts(box, "90°00.00'", "90°00.01'", "45°60.00'", "45°3"));
+                             Texts(t => box.Text = t, () => box.Text, "90°00.00'", "90°00.01'", "45°60.00'", "45°3"));
 
                 box.Set(YCE01Utility.LocationFormatType.DegMinSec, false);
                 Assert.Equal(new[] { "180°00'00\"", null, null },
-                             Texts(box, "180°00'00\"", "180°00'01\"", "120°30'60\""));
+                             Texts(t => box.Text = t, () => box.Text, "180°00'00\"", "180°00'01\"", "120°30'60\""));
             }
         }
 
-        private static string[] Texts(FrequencyTextBox box, params string[] inputs)
+        /// <summary>
+        /// What the box's Text gives for each input typed into an empty box.
+        /// </summary>
+        private static string[] Texts(Action<string> set, Func<string> get, params string[] inputs)
         {
             string[] texts = new string[inputs.Length];
             for (int i = 0; i < inputs.Length; i++)
             {
-                box.Text = "";
-                box.Text = inputs[i];
-                texts[i] = box.Text;
-            }
-            return texts;
-        }
-
-        private static string[] Texts(PositionTextBox box, params string[] inputs)
-        {
-            string[] texts = new string[inputs.Length];
-            for (int i = 0; i < inputs.Length; i++)
-            {
-                box.Text = "";
-                box.Text = inputs[i];
-                texts[i] = box.Text;
+                set("");
+                set(inputs[i]);
+                texts[i] = get();
             }
             return texts;
         }
