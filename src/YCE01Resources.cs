@@ -22,7 +22,7 @@ namespace YCE01
         public const string Status23 = "Resets the group and weather channel names to the factory values.";
 
         // Dialogs
-        public const string Dialog00_01 = "The data in this tool has been edited. Program it to the radio to use it there.";
+        public const string Dialog00_01 = "The data in this tool has been edited.";
         public const string Dialog00_03 = "The input is not valid. A tag name and a frequency or a complete position are needed.";
         public const string Dialog00_05 = "The template file for this destination and model could not be opened.";
         public const string Dialog00_16 = "The reset data is missing or damaged.";
