@@ -133,7 +133,7 @@ namespace YCE01
 
             for (int i = 0; i < YCE01Utility.MaxMemoryBookCount; i++)
             {
-                int entry = AddressMemoryBook + i * MemoryBookSize;
+                int entry = GetMemoryBookAddress(i);
                 if (_BinaryData[entry + OffsetEnable] == 0)
                 {
                     continue;
@@ -199,7 +199,7 @@ namespace YCE01
         {
             for (int i = 0; i < YCE01Utility.MaxMemoryBookCount; i++)
             {
-                if (_BinaryData[AddressMemoryBook + i * MemoryBookSize + OffsetEnable] == 0)
+                if (_BinaryData[GetMemoryBookAddress(i) + OffsetEnable] == 0)
                 {
                     return i;
                 }
@@ -214,14 +214,14 @@ namespace YCE01
         {
             MemoryBookData data = new MemoryBookData();
             data.Index = GetNewMemoryBookIndex();
-            data.Address = AddressMemoryBook + data.Index * MemoryBookSize;
+            data.Address = GetMemoryBookAddress(data.Index);
             data.SCANMemory = (byte)YCE01Utility.SCANMemory.Off;
             return data;
         }
 
         public MemoryBookData GetMemoryBookData(int index)
         {
-            int address = AddressMemoryBook + index * MemoryBookSize;
+            int address = GetMemoryBookAddress(index);
             YCE01Utility.LocationFormatType format = (YCE01Utility.LocationFormatType)GetData(DataManagerID.LocationFormat);
 
             MemoryBookData data = new MemoryBookData();
@@ -233,8 +233,7 @@ namespace YCE01
             data.TagName = ReadString(address + OffsetTagName, TagNameSize);
             if (data.FreqEnable)
             {
-                int frequency = ReadValue(address + OffsetFrequency, 4);
-                data.Frequency = string.Format("{0}.{1:000}", frequency / 1000, frequency % 1000);
+                data.Frequency = FrequencyTextBox.ToText(ReadValue(address + OffsetFrequency, 4));
             }
             data.Group = _BinaryData[address + OffsetGroup];
             if (data.PosEnable)
@@ -280,6 +279,11 @@ namespace YCE01
             SetMemory(address + OffsetTagName, tagName);
 
             Edited = true;
+        }
+
+        private static int GetMemoryBookAddress(int index)
+        {
+            return AddressMemoryBook + index * MemoryBookSize;
         }
 
         private int ReadValue(int address, int length)

@@ -37,13 +37,22 @@ namespace YCE01
                 {
                     return "";
                 }
-                if (digits.Length != 6 || !IsChannel(int.Parse(digits), _BandSelection))
+                int kHz;
+                if (digits.Length != 6 || !IsChannel(kHz = int.Parse(digits), _BandSelection))
                 {
                     return null;
                 }
-                return digits.Substring(0, 3) + "." + digits.Substring(3);
+                return ToText(kHz);
             }
             set { base.Text = value; }
+        }
+
+        /// <summary>
+        /// The text this box gives for a frequency in kHz: 118025 is "118.025".
+        /// </summary>
+        public static string ToText(int kHz)
+        {
+            return string.Format("{0}.{1:000}", kHz / 1000, kHz % 1000);
         }
 
         /// <summary>
