@@ -13,6 +13,8 @@ namespace YCE01
 	public class FormMemoryBookEdit : Form, IFormBase
 	{
 		MemoryBookData _MemoryBookData;
+		// Set while the enabled state changes: Mono refreshes the page then, and the entry is not reloaded.
+		bool _EnabledChanging;
 
 		// Disposeメソッドを呼び出す必要性を示す値を格納します。
 		private System.ComponentModel.IContainer components = null;
@@ -115,6 +117,12 @@ namespace YCE01
 		/// </summary>
 		public override void Refresh()
 		{
+			if (this._EnabledChanging)
+			{
+				base.Refresh();
+				return;
+			}
+
 			DataManager dataManager = YCE01Utility.GetDataManager();
 			MainFrame mainFrame = this.ParentForm as MainFrame;
 
@@ -214,6 +222,16 @@ namespace YCE01
 				this.comboBoxMemoryBookEditShift.SelectedItem = YCE01Utility.Shift.Off.ToString();
 			}
 			base.Refresh();
+		}
+
+		/// <summary>
+		/// A message box disables every open form on Mono, which calls Refresh on the change.
+		/// </summary>
+		protected override void OnEnabledChanged(EventArgs e)
+		{
+			this._EnabledChanging = true;
+			base.OnEnabledChanged(e);
+			this._EnabledChanging = false;
 		}
 
 		/// <summary>

@@ -66,6 +66,30 @@ namespace YCE01.Tests
         }
 
         [Fact]
+        public void EnabledChangeOfAMessageBoxKeepsTheTypedValues()
+        {
+            DataManager dataManager = TestData.Template(550);
+            TestData.AddEntry(dataManager, "TOWER");
+            using (MainFrame mainFrame = TestData.Start(dataManager))
+            {
+                TreeView tree = TestData.Find<TreeView>(mainFrame, "treeViewMainFrame");
+                tree.SelectedNode = tree.Nodes[MainFrame.MemoryBookID].Nodes[0];
+                TextBox tagName = TestData.Find<TextBox>(mainFrame, "textBoxMemoryBookEditTagName");
+                FrequencyTextBox frequency = TestData.Find<FrequencyTextBox>(mainFrame, "textBoxMemoryBookEditFrequency");
+                tagName.Text = "TOWER 2";
+                frequency.Text = "118.025";
+
+                // Under Mono a message box disables every open form while it is shown.
+                Form page = TestData.Find<FormMemoryBookEdit>(mainFrame, "FormMemoryBookEdit");
+                page.Enabled = false;
+                page.Enabled = true;
+
+                Assert.Equal("TOWER 2", tagName.Text);
+                Assert.Equal("118.025", frequency.Text);
+            }
+        }
+
+        [Fact]
         public void FrequencyBoxTakesChannelsOfTheBand()
         {
             using (FrequencyTextBox box = new FrequencyTextBox())
