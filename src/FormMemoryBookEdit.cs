@@ -448,8 +448,8 @@ namespace YCE01
 				bool is_InfoPositionLonEW = false;
 
 
-				// 緯度経度情報(Lat,Lon)がどちらも空かを確認
-				if (string.IsNullOrEmpty(editData.PositionLat) && string.IsNullOrEmpty(editData.PositionLon))
+				// 緯度経度情報(Lat,Lon)がどちらも空かを確認 (null, a half-typed position, is not empty)
+				if (editData.PositionLat == "" && editData.PositionLon == "")
 				{
 					is_nullInfoPositionLat = true;
 					is_nullInfoPositionLon = true;

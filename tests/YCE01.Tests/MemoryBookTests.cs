@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,6 +19,13 @@ namespace YCE01.Tests
 
                 TestData.Find<TextBox>(mainFrame, "textBoxMemoryBookEditTagName").Text = "TOWER";
                 TestData.Find<FrequencyTextBox>(mainFrame, "textBoxMemoryBookEditFrequency").Text = "118.025";
+                // A half-typed latitude is refused, not dropped.
+                PositionTextBox lat = TestData.Find<PositionTextBox>(mainFrame, "textBoxMemoryBookEditLat");
+                lat.Text = "35°4";
+                object[] createDataArgs = new object[1];
+                Assert.False((bool)typeof(FormMemoryBookEdit).GetMethod("createData", BindingFlags.NonPublic | BindingFlags.Instance)
+                                 .Invoke(TestData.Find<FormMemoryBookEdit>(mainFrame, "FormMemoryBookEdit"), createDataArgs));
+                lat.Text = "";
                 TestData.Find<Button>(mainFrame, "buttonMemoryBookEditSAVE").PerformClick();
 
                 MemoryBookData stored = dataManager.GetMemoryBookData(0);
