@@ -229,7 +229,7 @@ namespace YCE01
             YCE01Utility.SetStatusBarMessage(YCE01Resources.Status03);
         }
 
-        private void buttonGeneralSetupMemoriyReset_Click(object sender, EventArgs e)
+        private void buttonGeneralSetupMemoryReset_Click(object sender, EventArgs e)
         {
             if( MessageBox.Show(YCE01Resources.Dialog02_08,
                                 YCE01Resources.Menu01_01,
@@ -424,7 +424,7 @@ namespace YCE01
 
             // The merged image is built in a new DataManager. The current one is replaced only
             // after the check below passes, so any failure leaves the loaded data unchanged.
-            DataManager DM = new DataManager();
+            DataManager mergedDm = new DataManager();
 
             byte[] ResetMask;
             switch (mode)
@@ -460,12 +460,12 @@ namespace YCE01
                 {
                     data[0] = dm.BinaryData[i];
                 }
-                DM.SetMemory(i, data);
+                mergedDm.SetMemory(i, data);
             }
 
             uint addr;
             // On failure, addr is shown in the message and the merged image is dropped.
-            if (DM.CheckMemory(out addr) == false)
+            if (mergedDm.CheckMemory(out addr) == false)
             {
                 MessageBox.Show(string.Format(YCE01Resources.Dialog02_13, addr), YCE01Resources.CaptionStart, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
@@ -473,22 +473,24 @@ namespace YCE01
 
             // The merged data is marked edited and takes the current destination, because a new
             // DataManager starts without them.
-            DM.Edited = true;
+            mergedDm.Edited = true;
 
-            DM.CurrentDestination = dm.CurrentDestination;
-            YCE01Utility.SetDataManager(DM);
+            mergedDm.CurrentDestination = dm.CurrentDestination;
+            YCE01Utility.SetDataManager(mergedDm);
             // Refresh runs only after SetDataManager, so the combo boxes show the merged values
             // and not the replaced ones.
             Refresh();
             MainFrame parentForm = this.ParentForm as MainFrame;
+            // The tree and the file path are updated because the data shown no longer matches what
+            // was loaded before.
             parentForm.TreeDisplayChanged();
             parentForm.SetMemoryBookSubNode();
-// The tree and the file path are updated because the data shown no longer matches what was loaded
-// before.
-parentForm.SetWeatherChannelSubNode();            parentForm.FilePathReset();            return true;
+            parentForm.SetWeatherChannelSubNode();
+            parentForm.FilePathReset();
+            return true;
         }
 
-        private void buttonGeneralSetupMemoriyReset_Enter(object sender, EventArgs e)
+        private void buttonGeneralSetupMemoryReset_Enter(object sender, EventArgs e)
         {
             YCE01Utility.SetStatusBarMessage(YCE01Resources.Status13);
         }
@@ -569,7 +571,7 @@ parentForm.SetWeatherChannelSubNode();            parentForm.FilePathReset();   
             this.labelGeneralSetupFactory = new System.Windows.Forms.Label();
             this.buttonGeneralSetupConfigurationReset = new System.Windows.Forms.Button();
             this.buttonGeneralSetupFactoryReset = new System.Windows.Forms.Button();
-            this.labelGeneralSetupA = new System.Windows.Forms.Label();
+            this.labelGeneralSetupResetLine = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // labelGeneralSetupLamp
@@ -802,8 +804,8 @@ parentForm.SetWeatherChannelSubNode();            parentForm.FilePathReset();   
             this.buttonGeneralSetupMemoryReset.TabIndex = 42;
             this.buttonGeneralSetupMemoryReset.Text = "Reset";
             this.buttonGeneralSetupMemoryReset.UseVisualStyleBackColor = true;
-            this.buttonGeneralSetupMemoryReset.Click += new System.EventHandler(this.buttonGeneralSetupMemoriyReset_Click);
-            this.buttonGeneralSetupMemoryReset.Enter += new System.EventHandler(this.buttonGeneralSetupMemoriyReset_Enter);
+            this.buttonGeneralSetupMemoryReset.Click += new System.EventHandler(this.buttonGeneralSetupMemoryReset_Click);
+            this.buttonGeneralSetupMemoryReset.Enter += new System.EventHandler(this.buttonGeneralSetupMemoryReset_Enter);
             // 
             // buttonGeneralSetupCOMMGPSReset
             // 
@@ -861,20 +863,20 @@ parentForm.SetWeatherChannelSubNode();            parentForm.FilePathReset();   
             this.buttonGeneralSetupFactoryReset.Click += new System.EventHandler(this.buttonGeneralSetupFactoryReset_Click);
             this.buttonGeneralSetupFactoryReset.Enter += new System.EventHandler(this.buttonGeneralSetupFactoryReset_Enter);
             // 
-            // labelGeneralSetupA
+            // labelGeneralSetupResetLine
             // 
-            this.labelGeneralSetupA.BackColor = System.Drawing.Color.Black;
-            this.labelGeneralSetupA.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-            this.labelGeneralSetupA.Location = new System.Drawing.Point(15, 251);
-            this.labelGeneralSetupA.Name = "labelGeneralSetupA";
-            this.labelGeneralSetupA.Size = new System.Drawing.Size(500, 1);
-            this.labelGeneralSetupA.TabIndex = 49;
+            this.labelGeneralSetupResetLine.BackColor = System.Drawing.Color.Black;
+            this.labelGeneralSetupResetLine.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.labelGeneralSetupResetLine.Location = new System.Drawing.Point(15, 251);
+            this.labelGeneralSetupResetLine.Name = "labelGeneralSetupResetLine";
+            this.labelGeneralSetupResetLine.Size = new System.Drawing.Size(500, 1);
+            this.labelGeneralSetupResetLine.TabIndex = 49;
             // 
             // FormGeneralSetup
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(528, 451);
-            this.Controls.Add(this.labelGeneralSetupA);
+            this.Controls.Add(this.labelGeneralSetupResetLine);
             this.Controls.Add(this.buttonGeneralSetupFactoryReset);
             this.Controls.Add(this.buttonGeneralSetupConfigurationReset);
             this.Controls.Add(this.labelGeneralSetupFactory);
@@ -933,6 +935,6 @@ parentForm.SetWeatherChannelSubNode();            parentForm.FilePathReset();   
         private System.Windows.Forms.Label labelGeneralSetupFactory;
         private System.Windows.Forms.Button buttonGeneralSetupConfigurationReset;
         private System.Windows.Forms.Button buttonGeneralSetupFactoryReset;
-        private System.Windows.Forms.Label labelGeneralSetupA;
+        private System.Windows.Forms.Label labelGeneralSetupResetLine;
     }
 }
