@@ -20,7 +20,7 @@ namespace YCE01
 		private System.ComponentModel.IContainer components = null;
 
 		private System.Windows.Forms.Label labelMemoryBookEditFrequency;
-		private System.Windows.Forms.Label labelMemoryBookEditFlag;
+		private System.Windows.Forms.Label labelMemoryBookEditGroup;
 		private System.Windows.Forms.Label labelMemoryBookEditTagName;
 		private System.Windows.Forms.Label labelMemoryBookEditSCANMemory;
 		private System.Windows.Forms.Label labelMemoryBookEditPosition;
@@ -38,7 +38,7 @@ namespace YCE01
 		private FrequencyTextBox textBoxMemoryBookEditFrequency;
 		private PositionTextBox textBoxMemoryBookEditLat;
 		private PositionTextBox textBoxMemoryBookEditLon;
-		private System.Windows.Forms.Label labelMemoryBookEditTagNameB;
+		private System.Windows.Forms.Label labelMemoryBookEditTagNameRequired;
 		private System.Windows.Forms.Label labelMemoryBookEditRWYTrueCourse;
 		private System.Windows.Forms.Panel panelMemoryBookEdit;
 		private System.Windows.Forms.Button buttonMemoryBookEditSAVE;
@@ -318,11 +318,11 @@ namespace YCE01
 			// 情報として使うのでtrue値をセット
 			editData.Enable = true;
 			// 更新有効でないとき（最初の一回）強制的に処理する
+			// An entry that is not yet enabled, such as a new one, always counts as changed, so
+			// its first save always goes through validation and storing.
 			if (this._MemoryBookData.Enable != editData.Enable)
 				changed = true;
 			
-			// An entry that is not yet enabled, such as a new one, always counts as changed, so
-			// its first save always goes through validation and storing.
 			editData.TagName = this.textBoxMemoryBookEditTagName.Text;
 			// 更新判別
 			if (this._MemoryBookData.TagName != editData.TagName) 
@@ -340,11 +340,10 @@ namespace YCE01
 				changed = true;
 
 			// SelectedIndex is -1 when nothing is selected, and that case falls back to group 0.
-			int gropIndex = comboBoxMemoryBookEditGroup.SelectedIndex;
-			if (0 <= gropIndex)
+			int groupIndex = comboBoxMemoryBookEditGroup.SelectedIndex;
+			if (0 <= groupIndex)
 			{
-				DataManager dataManager = YCE01Utility.GetDataManager();
-				editData.Group = (byte)gropIndex;
+				editData.Group = (byte)groupIndex;
 			}
 			else
 			{
@@ -377,11 +376,11 @@ namespace YCE01
 			if (this._MemoryBookData.PositionLon != editData.PositionLon)
 				changed = true;
 
-			// データクラスのPositioLonEWにセットする
-			string positioLonEWItem = comboBoxMemoryBookEditLon.SelectedItem as string;
-			if (null != positioLonEWItem && !string.IsNullOrEmpty(editData.PositionLon))
+			// データクラスのPositionLonEWにセットする
+			string positionLonEWItem = comboBoxMemoryBookEditLon.SelectedItem as string;
+			if (null != positionLonEWItem && !string.IsNullOrEmpty(editData.PositionLon))
 			{
-				editData.PositionLonEW = (byte)Enum.Parse(typeof(YCE01Utility.EW), positioLonEWItem);
+				editData.PositionLonEW = (byte)Enum.Parse(typeof(YCE01Utility.EW), positionLonEWItem);
 			}
 			else
 			{
@@ -594,7 +593,7 @@ namespace YCE01
 		private void InitializeComponent()
 		{
 			this.labelMemoryBookEditFrequency = new System.Windows.Forms.Label();
-			this.labelMemoryBookEditFlag = new System.Windows.Forms.Label();
+			this.labelMemoryBookEditGroup = new System.Windows.Forms.Label();
 			this.labelMemoryBookEditTagName = new System.Windows.Forms.Label();
 			this.labelMemoryBookEditSCANMemory = new System.Windows.Forms.Label();
 			this.labelMemoryBookEditPosition = new System.Windows.Forms.Label();
@@ -607,7 +606,7 @@ namespace YCE01
 			this.comboBoxMemoryBookEditShift = new System.Windows.Forms.ComboBox();
 			this.comboBoxMemoryBookEditLat = new System.Windows.Forms.ComboBox();
 			this.comboBoxMemoryBookEditLon = new System.Windows.Forms.ComboBox();
-			this.labelMemoryBookEditTagNameB = new System.Windows.Forms.Label();
+			this.labelMemoryBookEditTagNameRequired = new System.Windows.Forms.Label();
 			this.labelMemoryBookEditRWYTrueCourse = new System.Windows.Forms.Label();
 			this.panelMemoryBookEdit = new System.Windows.Forms.Panel();
 			this.buttonMemoryBookEditSAVE = new System.Windows.Forms.Button();
@@ -628,15 +627,15 @@ namespace YCE01
 			this.labelMemoryBookEditFrequency.Text = "■ Frequency";
 			this.labelMemoryBookEditFrequency.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// labelMemoryBookEditFlag
+			// labelMemoryBookEditGroup
 			// 
-			this.labelMemoryBookEditFlag.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-			this.labelMemoryBookEditFlag.Location = new System.Drawing.Point(15, 85);
-			this.labelMemoryBookEditFlag.Name = "labelMemoryBookEditFlag";
-			this.labelMemoryBookEditFlag.Size = new System.Drawing.Size(130, 35);
-			this.labelMemoryBookEditFlag.TabIndex = 3;
-			this.labelMemoryBookEditFlag.Text = "■ Group";
-			this.labelMemoryBookEditFlag.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.labelMemoryBookEditGroup.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+			this.labelMemoryBookEditGroup.Location = new System.Drawing.Point(15, 85);
+			this.labelMemoryBookEditGroup.Name = "labelMemoryBookEditGroup";
+			this.labelMemoryBookEditGroup.Size = new System.Drawing.Size(130, 35);
+			this.labelMemoryBookEditGroup.TabIndex = 3;
+			this.labelMemoryBookEditGroup.Text = "■ Group";
+			this.labelMemoryBookEditGroup.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// labelMemoryBookEditTagName
 			// 
@@ -771,16 +770,16 @@ namespace YCE01
 			this.comboBoxMemoryBookEditLon.TabIndex = 7;
 			this.comboBoxMemoryBookEditLon.Enter += new System.EventHandler(this.comboBox_Enter);
 			// 
-			// labelMemoryBookEditTagNameB
+			// labelMemoryBookEditTagNameRequired
 			// 
-			this.labelMemoryBookEditTagNameB.AutoSize = true;
-			this.labelMemoryBookEditTagNameB.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-			this.labelMemoryBookEditTagNameB.ForeColor = System.Drawing.Color.Red;
-			this.labelMemoryBookEditTagNameB.Location = new System.Drawing.Point(89, 25);
-			this.labelMemoryBookEditTagNameB.Name = "labelMemoryBookEditTagNameB";
-			this.labelMemoryBookEditTagNameB.Size = new System.Drawing.Size(12, 15);
-			this.labelMemoryBookEditTagNameB.TabIndex = 24;
-			this.labelMemoryBookEditTagNameB.Text = "*";
+			this.labelMemoryBookEditTagNameRequired.AutoSize = true;
+			this.labelMemoryBookEditTagNameRequired.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+			this.labelMemoryBookEditTagNameRequired.ForeColor = System.Drawing.Color.Red;
+			this.labelMemoryBookEditTagNameRequired.Location = new System.Drawing.Point(89, 25);
+			this.labelMemoryBookEditTagNameRequired.Name = "labelMemoryBookEditTagNameRequired";
+			this.labelMemoryBookEditTagNameRequired.Size = new System.Drawing.Size(12, 15);
+			this.labelMemoryBookEditTagNameRequired.TabIndex = 24;
+			this.labelMemoryBookEditTagNameRequired.Text = "*";
 			// 
 			// labelMemoryBookEditRWYTrueCourse
 			// 
@@ -861,7 +860,7 @@ namespace YCE01
 			this.Controls.Add(this.textBoxMemoryBookEditRWYTrueCourse);
 			this.Controls.Add(this.panelMemoryBookEdit);
 			this.Controls.Add(this.labelMemoryBookEditRWYTrueCourse);
-			this.Controls.Add(this.labelMemoryBookEditTagNameB);
+			this.Controls.Add(this.labelMemoryBookEditTagNameRequired);
 			this.Controls.Add(this.textBoxMemoryBookEditLon);
 			this.Controls.Add(this.textBoxMemoryBookEditLat);
 			this.Controls.Add(this.textBoxMemoryBookEditFrequency);
@@ -877,7 +876,7 @@ namespace YCE01
 			this.Controls.Add(this.labelMemoryBookEditPosition);
 			this.Controls.Add(this.labelMemoryBookEditSCANMemory);
 			this.Controls.Add(this.labelMemoryBookEditTagName);
-			this.Controls.Add(this.labelMemoryBookEditFlag);
+			this.Controls.Add(this.labelMemoryBookEditGroup);
 			this.Controls.Add(this.labelMemoryBookEditFrequency);
 			this.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
