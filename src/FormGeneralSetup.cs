@@ -294,7 +294,7 @@ namespace YCE01
             bool ReadProceed = true;
             // With no COM port stored, Yes skips the read and resets only the data held in the
             // tool. No cancels the reset.
-            if (string.IsNullOrEmpty((string)YCE01Utility.GetRegistoryData(YCE01Utility.RegistoryDataType.COMPort)))
+            if (string.IsNullOrEmpty((string)YCE01Utility.GetRegistryData(YCE01Utility.RegistryDataType.COMPort)))
             {
                 if (MessageBox.Show(YCE01Resources.Dialog02_14,
                                     YCE01Resources.CaptionReset,

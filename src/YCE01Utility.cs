@@ -19,7 +19,7 @@ namespace YCE01
         public enum LocationFormatType { DegMin, DegMinSec }
         public enum EnableBit833kHz { Disable, Enable }
         public enum AngleType { RWYTrueCourse }
-        public enum RegistoryDataType { COMPort }
+        public enum RegistryDataType { COMPort }
 
         // Length of the memory image and of each reset mask.
         public const int MemoryMapSize = 0x1800;
@@ -79,7 +79,7 @@ namespace YCE01
         /// <summary>
         /// The value named after the type under HKEY_CURRENT_USER\Software\YCE01, null when unset.
         /// </summary>
-        public static object GetRegistoryData(RegistoryDataType type)
+        public static object GetRegistryData(RegistryDataType type)
         {
             return Registry.GetValue(@"HKEY_CURRENT_USER\Software\YCE01", type.ToString(), null);
         }
@@ -125,7 +125,7 @@ namespace YCE01
         /// </summary>
         public static SerialPort OpenCOMPort()
         {
-            string portName = GetRegistoryData(RegistoryDataType.COMPort) as string;
+            string portName = GetRegistryData(RegistryDataType.COMPort) as string;
             if (string.IsNullOrEmpty(portName))
             {
                 return null;
